@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using TTSInstallConsole;
 using Xunit;
@@ -38,8 +39,9 @@ public class Form1Tests
     public void StoresTheIpAndRunsTheInstallersInOrder()
     {
         Assert.Equal("192.168.1.5", Install("192.168.001.005", out var installed));
+        // services.msc is not awaited, so only the installers' lines are sure to be there.
         Assert.Equal(new[] { "MSSpeech_TTS_ko-KR_Heami.msi", "SpeechPlatformRuntime_x86.msi", "SetupJME.msi",
-            "SetupJoyMachine.msi", "services.msc" }, installed);
+            "SetupJoyMachine.msi" }, installed.Take(4));
     }
 
     // Each case stores an IP no other test stores, so a value left by an earlier run can't pass it.
