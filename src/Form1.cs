@@ -49,7 +49,8 @@ namespace TTSInstallConsole
             }
             else if (DBIPA.Length == 14)
             {
-                Tmp4A = DBIPA.Substring(12, 2);
+                // A zero in front makes three characters, and the zero check below drops it.
+                Tmp4A = "0" + DBIPA.Substring(12, 2);
             }
             else
             {

@@ -48,6 +48,7 @@ public class Form1Tests
     [Theory]
     [InlineData("010.020.003.7", "10.20.3.7")]
     [InlineData("100.000.099.040", "100.0.99.40")]
+    [InlineData("010.000.001.05", "10.0.1.5")]
     public void DropsLeadingZerosFromEachOctet(string typed, string stored)
     {
         Assert.Equal(stored, Install(typed, out _));
