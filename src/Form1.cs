@@ -34,71 +34,71 @@ namespace TTSInstallConsole
             string Tmp3A = "";
             string Tmp4A = "";
           
-            DBIPA = txtDBIPA.Text;
-            // Offsets follow the ###.###.###.### mask: three characters per octet, with dots at 3,
-            // 7 and 11.
-            Tmp1A = DBIPA.Substring(0, 3);
-            Tmp2A = DBIPA.Substring(4, 3);
-            Tmp3A = DBIPA.Substring(8, 3);
-            
-            if (DBIPA.Length == 13)
-            {
-                // Padding to three characters lets the zero check below treat it like the others;
-                // the spaces are removed after joining.
-                Tmp4A = "  " + DBIPA.Substring(12, 1);
-            }
-            else if (DBIPA.Length == 14)
-            {
-                // A zero in front makes three characters, and the zero check below drops it.
-                Tmp4A = "0" + DBIPA.Substring(12, 2);
-            }
-            else
-            {
-                Tmp4A = DBIPA.Substring(12, 3);
-            }
-
-            // Drops one or two leading zeros, so "005" becomes "5".
-            if (Tmp1A.Substring(0, 2) == "00")
-            {
-                Tmp1A = Tmp1A.Substring(2, 1);
-            }
-            else if (Tmp1A.Substring(0, 1) == "0")
-            {
-                Tmp1A = Tmp1A.Substring(1, 2);
-            }
-
-            if (Tmp2A.Substring(0, 2) == "00")
-            {
-                Tmp2A = Tmp2A.Substring(2, 1);
-            }
-            else if (Tmp2A.Substring(0, 1) == "0")
-            {
-                Tmp2A = Tmp2A.Substring(1, 2);
-            }
-
-            if (Tmp3A.Substring(0, 2) == "00")
-            {
-                Tmp3A = Tmp3A.Substring(2, 1);
-            }
-            else if (Tmp3A.Substring(0, 1) == "0")
-            {
-                Tmp3A = Tmp3A.Substring(1, 2);
-            }
-
-            if (Tmp4A.Substring(0, 2) == "00")
-            {
-                Tmp4A = Tmp4A.Substring(2, 1);
-            }
-            else if (Tmp4A.Substring(0, 1) == "0")
-            {
-                Tmp4A = Tmp4A.Substring(1, 2);
-            }
-
-            DBIPA = Tmp1A + "." + Tmp2A + "." + Tmp3A + "." + Tmp4A;
-            DBIPA = DBIPA.Replace(" ", "");
-
             try
             {
+                DBIPA = txtDBIPA.Text;
+                // Offsets follow the ###.###.###.### mask: three characters per octet, with dots at 3,
+                // 7 and 11.
+                Tmp1A = DBIPA.Substring(0, 3);
+                Tmp2A = DBIPA.Substring(4, 3);
+                Tmp3A = DBIPA.Substring(8, 3);
+            
+                if (DBIPA.Length == 13)
+                {
+                    // Padding to three characters lets the zero check below treat it like the others;
+                    // the spaces are removed after joining.
+                    Tmp4A = "  " + DBIPA.Substring(12, 1);
+                }
+                else if (DBIPA.Length == 14)
+                {
+                    // A zero in front makes three characters, and the zero check below drops it.
+                    Tmp4A = "0" + DBIPA.Substring(12, 2);
+                }
+                else
+                {
+                    Tmp4A = DBIPA.Substring(12, 3);
+                }
+
+                // Drops one or two leading zeros, so "005" becomes "5".
+                if (Tmp1A.Substring(0, 2) == "00")
+                {
+                    Tmp1A = Tmp1A.Substring(2, 1);
+                }
+                else if (Tmp1A.Substring(0, 1) == "0")
+                {
+                    Tmp1A = Tmp1A.Substring(1, 2);
+                }
+
+                if (Tmp2A.Substring(0, 2) == "00")
+                {
+                    Tmp2A = Tmp2A.Substring(2, 1);
+                }
+                else if (Tmp2A.Substring(0, 1) == "0")
+                {
+                    Tmp2A = Tmp2A.Substring(1, 2);
+                }
+
+                if (Tmp3A.Substring(0, 2) == "00")
+                {
+                    Tmp3A = Tmp3A.Substring(2, 1);
+                }
+                else if (Tmp3A.Substring(0, 1) == "0")
+                {
+                    Tmp3A = Tmp3A.Substring(1, 2);
+                }
+
+                if (Tmp4A.Substring(0, 2) == "00")
+                {
+                    Tmp4A = Tmp4A.Substring(2, 1);
+                }
+                else if (Tmp4A.Substring(0, 1) == "0")
+                {
+                    Tmp4A = Tmp4A.Substring(1, 2);
+                }
+
+                DBIPA = Tmp1A + "." + Tmp2A + "." + Tmp3A + "." + Tmp4A;
+                DBIPA = DBIPA.Replace(" ", "");
+
                 // Written before any installer runs; HKEY_LOCAL_MACHINE needs administrator
                 // rights, and an exception here skips every installer.
                 if (lblBitA.Text.Equals("32"))

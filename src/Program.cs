@@ -1,8 +1,10 @@
+using System;
 using System.Windows.Forms;
 
 namespace TTSInstallConsole {
   class Program {
     
+      [STAThread]
       static void Main(string[] args)
       {
           Application.EnableVisualStyles();

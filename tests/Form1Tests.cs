@@ -30,6 +30,8 @@ public class Form1Tests
             : @"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Microsoft IIEXPLORER";
         form.Controls["txtDBIPA"].Text = ip;
         ((Button)form.Controls["button1"]).PerformClick();
+        // Takes the quit that Application.Exit posts, as the program's message loop would.
+        Application.DoEvents();
 
         installed = File.ReadAllLines(Path.Combine(work, "installed.log"));
         return (string)Registry.GetValue(key, "매장DBIP", null);
@@ -52,5 +54,28 @@ public class Form1Tests
     public void DropsLeadingZerosFromEachOctet(string typed, string stored)
     {
         Assert.Equal(stored, Install(typed, out _));
+    }
+
+    [Fact]
+    public void ShowsTheErrorAndStaysOnAnEmptyBox()
+    {
+        var form = new Form1();
+        form.Show();
+        var shown = false;
+        // Closes the message box as soon as it is open.
+        var timer = new Timer { Interval = 100, Enabled = true };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+            {
+                shown = true;
+                box.Close();
+            }
+        };
+        ((Button)form.Controls["button1"]).PerformClick();
+        timer.Dispose();
+
+        Assert.True(shown);
+        Assert.True(form.Visible);
     }
 }
