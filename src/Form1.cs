@@ -107,20 +107,20 @@ namespace TTSInstallConsole
                     SetRegister("HKEY_LOCAL_MACHINE\\SOFTWARE\\Wow6432Node\\Microsoft IIEXPLORER", "매장DBIP", DBIPA);
                 
                 // Installers run one at a time; each must exit before the next starts.
-                Process proc1 = System.Diagnostics.Process.Start("MSSpeech_TTS_ko-KR_Heami.msi");
+                Process proc1 = Process.Start("MSSpeech_TTS_ko-KR_Heami.msi");
                 proc1.WaitForExit();
 
-                Process proc2 = System.Diagnostics.Process.Start("SpeechPlatformRuntime_x86.msi");
+                Process proc2 = Process.Start("SpeechPlatformRuntime_x86.msi");
                 proc2.WaitForExit();
 
-                Process proc3 = System.Diagnostics.Process.Start("SetupJME.msi");
+                Process proc3 = Process.Start("SetupJME.msi");
                 proc3.WaitForExit();
 
-                Process proc4 = System.Diagnostics.Process.Start("SetupJoyMachine.msi");
+                Process proc4 = Process.Start("SetupJoyMachine.msi");
                 proc4.WaitForExit();
 
                 // Not awaited; the application closes straight after launching it.
-                Process proc5 = System.Diagnostics.Process.Start("services.msc");
+                Process proc5 = Process.Start("services.msc");
 
                 Application.Exit();
             }
