@@ -120,7 +120,7 @@ namespace TTSInstallConsole
                 proc4.WaitForExit();
 
                 // Not awaited; the application closes straight after launching it.
-                Process proc5 = Process.Start("services.msc");
+                Process.Start("services.msc");
 
                 Application.Exit();
             }
